@@ -14,15 +14,15 @@ public class CameraLetterBox : MonoBehaviour
 
 	private void Start()
 	{
-		float targetaspect = (float)Screen.width / (float)Screen.height;
-		float diffAspectRatio = Mathf.Abs(targetaspect - NORMAL_ASPECT);
+		float screenAspect = (float)Screen.width / (float)Screen.height;
+		float diffAspectRatio = Mathf.Abs(screenAspect - NORMAL_ASPECT);
 
 		if (diffAspectRatio < EPSILON) {
 			// The y offset 0.125 is half of the unused 0.25, centring the 0.75-high view between
 			// equal bars.
 			camera.rect = new Rect(0, 0.125f, 1, 0.75f);
 		}
-		else if (Mathf.Abs(targetaspect - COMPUTER_WIDE_ASPECT) < EPSILON) {
+		else if (Mathf.Abs(screenAspect - COMPUTER_WIDE_ASPECT) < EPSILON) {
 			// Here 0.05 is half of the leftover 0.1, giving equal top and bottom bars around the
 			// 0.9 view.
 			camera.rect = new Rect(0, 0.05f, 1, 0.9f);

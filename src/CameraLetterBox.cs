@@ -15,9 +15,8 @@ public class CameraLetterBox : MonoBehaviour
 	private void Start()
 	{
 		float screenAspect = (float)Screen.width / (float)Screen.height;
-		float diffAspectRatio = Mathf.Abs(screenAspect - NORMAL_ASPECT);
 
-		if (diffAspectRatio < EPSILON) {
+		if (Mathf.Abs(screenAspect - NORMAL_ASPECT) < EPSILON) {
 			// The y offset 0.125 is half of the unused 0.25, centring the 0.75-high view between
 			// equal bars.
 			camera.rect = new Rect(0, 0.125f, 1, 0.75f);
